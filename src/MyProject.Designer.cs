@@ -158,14 +158,14 @@ namespace RegisterNHDPlusV2VaaNavigatorToolbar {
                 startInfo1.Arguments = (strHomeDrive + "\\NHDPlusV2VAANavToolbar.dll /p:desktop /s");
                 startInfo1.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
                 startInfo1.CreateNoWindow = true;
-                //Set UseShellExecute to false to get work around UNC issues.
-                startInfo1.UseShellExecute = false;
+                //Set UseShellExecute to true, as the runas Verb is ignored without it.
+                startInfo1.UseShellExecute = true;
                 p1.StartInfo = startInfo1;
                 p1.Start();
                 startInfoOld.Arguments = (strHomeDrive + "\\NHDPlusV2VAANavigator.dll /p:desktop /s");
                 startInfoOld.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
                 startInfoOld.CreateNoWindow = true;
-                startInfoOld.UseShellExecute = false;
+                startInfoOld.UseShellExecute = true;
                 p1.StartInfo = startInfoOld;
                 p1.Start();
                 return;
