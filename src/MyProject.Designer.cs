@@ -133,7 +133,6 @@ namespace RegisterNHDPlusV2VaaNavigatorToolbar {
     
         [System.STAThreadAttribute()]
         public static void Main() {
-            System.Exception ex;
             System.Diagnostics.Process p1;
             string strHomeDrive = Microsoft.VisualBasic.Interaction.Command();
             string CommonProgDirEv;
@@ -170,8 +169,7 @@ namespace RegisterNHDPlusV2VaaNavigatorToolbar {
                 p1.Start();
                 return;
             }
-            catch (System.Exception exception) {
-                ex = exception;
+            catch (System.Exception ex) {
                 Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
                 return;
             }
