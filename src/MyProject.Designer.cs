@@ -133,17 +133,16 @@ namespace RegisterNHDPlusV2VaaNavigatorToolbar {
     
         [System.STAThreadAttribute()]
         public static void Main() {
-            System.Diagnostics.Process p1;
             string strHomeDrive = Microsoft.VisualBasic.Interaction.Command();
             string CommonProgDirEv;
             // Determine whether the OS is a 32 bit or 64 bit
-            if ((8 == System.IntPtr.Size || (!string.IsNullOrEmpty(System.Environment.GetEnvironmentVariable("PROCESSOR_ARCHITEW6432"))))) {
+            if (8 == System.IntPtr.Size || !string.IsNullOrEmpty(System.Environment.GetEnvironmentVariable("PROCESSOR_ARCHITEW6432"))) {
                 CommonProgDirEv = System.Environment.GetEnvironmentVariable("CommonProgramFiles(x86)");
             }
             else {
                 CommonProgDirEv = System.Environment.GetEnvironmentVariable("CommonProgramFiles");
             }
-            p1 = new System.Diagnostics.Process();
+            System.Diagnostics.Process p1 = new System.Diagnostics.Process();
             System.Diagnostics.ProcessStartInfo startInfo1 = new System.Diagnostics.ProcessStartInfo(CommonProgDirEv + @"\ArcGIS\bin\ESRIRegAsm.exe");
             System.Diagnostics.ProcessStartInfo startInfoOld = new System.Diagnostics.ProcessStartInfo(CommonProgDirEv + @"\ArcGIS\bin\ESRIRegAsm.exe");
             try {
@@ -154,14 +153,14 @@ namespace RegisterNHDPlusV2VaaNavigatorToolbar {
                     startInfoOld.Verb = "runas";
                 }
                 strHomeDrive = "C:\\NHDPlusTools\\NHDPlusV2VaaNavigatorToolBar";
-                startInfo1.Arguments = (strHomeDrive + "\\NHDPlusV2VAANavToolbar.dll /p:desktop /s");
+                startInfo1.Arguments = strHomeDrive + "\\NHDPlusV2VAANavToolbar.dll /p:desktop /s";
                 startInfo1.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
                 startInfo1.CreateNoWindow = true;
                 //Set UseShellExecute to true, as the runas Verb is ignored without it.
                 startInfo1.UseShellExecute = true;
                 p1.StartInfo = startInfo1;
                 p1.Start();
-                startInfoOld.Arguments = (strHomeDrive + "\\NHDPlusV2VAANavigator.dll /p:desktop /s");
+                startInfoOld.Arguments = strHomeDrive + "\\NHDPlusV2VAANavigator.dll /p:desktop /s";
                 startInfoOld.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
                 startInfoOld.CreateNoWindow = true;
                 startInfoOld.UseShellExecute = true;
@@ -174,7 +173,7 @@ namespace RegisterNHDPlusV2VaaNavigatorToolbar {
                 return;
             }
             finally {
-                if ((p1 != null)) {
+                if (p1 != null) {
                     p1.Close();
                     p1.Dispose();
                 }
