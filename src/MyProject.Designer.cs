@@ -166,11 +166,9 @@ namespace RegisterNHDPlusV2VaaNavigatorToolbar {
                 startInfoOld.UseShellExecute = true;
                 p1.StartInfo = startInfoOld;
                 p1.Start();
-                return;
             }
             catch (System.Exception ex) {
                 Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
-                return;
             }
             finally {
                 if (p1 != null) {
