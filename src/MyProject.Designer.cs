@@ -133,7 +133,7 @@ namespace RegisterNHDPlusV2VaaNavigatorToolbar {
     
         [System.STAThreadAttribute()]
         public static void Main() {
-            string strHomeDrive = Microsoft.VisualBasic.Interaction.Command();
+            string strToolbarDir;
             string CommonProgDirEv;
             // Determine whether the OS is a 32 bit or 64 bit
             if (8 == System.IntPtr.Size || !string.IsNullOrEmpty(System.Environment.GetEnvironmentVariable("PROCESSOR_ARCHITEW6432"))) {
@@ -152,15 +152,15 @@ namespace RegisterNHDPlusV2VaaNavigatorToolbar {
                     startInfo1.Verb = "runas";
                     startInfoOld.Verb = "runas";
                 }
-                strHomeDrive = "C:\\NHDPlusTools\\NHDPlusV2VaaNavigatorToolBar";
-                startInfo1.Arguments = strHomeDrive + "\\NHDPlusV2VAANavToolbar.dll /p:desktop /s";
+                strToolbarDir = "C:\\NHDPlusTools\\NHDPlusV2VaaNavigatorToolBar";
+                startInfo1.Arguments = strToolbarDir + "\\NHDPlusV2VAANavToolbar.dll /p:desktop /s";
                 startInfo1.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
                 startInfo1.CreateNoWindow = true;
                 //Set UseShellExecute to true, as the runas Verb is ignored without it.
                 startInfo1.UseShellExecute = true;
                 p1.StartInfo = startInfo1;
                 p1.Start();
-                startInfoOld.Arguments = strHomeDrive + "\\NHDPlusV2VAANavigator.dll /p:desktop /s";
+                startInfoOld.Arguments = strToolbarDir + "\\NHDPlusV2VAANavigator.dll /p:desktop /s";
                 startInfoOld.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
                 startInfoOld.CreateNoWindow = true;
                 startInfoOld.UseShellExecute = true;
